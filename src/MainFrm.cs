@@ -48,7 +48,7 @@ namespace eMath
                 case '+':
                     l_char.Text = "+";
                     num[0] = r.Next(math_min,math_max);
-                    num[1] = r.Next(math_min,math_max-num[0]);
+                    num[1] = r.Next(math_min,Math.Max(math_min, math_max-num[0]));
                     this.mathresult = num[0]+num[1];
                     break;
                 case '-':
@@ -66,7 +66,7 @@ namespace eMath
                 case '÷':
                     l_char.Text = "÷";
                     int result = r.Next(math_min, math_max);
-                    num[1] = r.Next(math_min, math_max);
+                    num[1] = r.Next(Math.Max(1, math_min), math_max);
                     num[0] = result * num[1];
                     this.mathresult = num[0] / num[1];
                     break;

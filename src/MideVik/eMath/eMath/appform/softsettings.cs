@@ -201,6 +201,7 @@ namespace eMath.appform
                 MainFrm.math_max = 10;
                 isModify = true;
             }
+            setdefault();
             l_setresult.Visible = true;
             l_setresult.Text = "恢复默认设置成功！";
         }
