@@ -174,9 +174,22 @@ namespace eMath.Tests
             Assert.Equal(30, MainFrm.math_max);
             Assert.Equal("+", form.l_char.Text);
 
+            // The space key, or an arrow key, checks a radio without a mouse click.
+            Get<RadioButton>(dialog, "rb_calc_multi").PerformClick();
+            Assert.Equal('×', MainFrm.current_calc);
+            TextBox min = Get<TextBox>(dialog, "tb_calc_min");
+            min.Text = "21";
+            Raise(min, "OnKeyUp", new KeyEventArgs(Keys.D1));
+            min.Text = "2";
+            Raise(min, "OnKeyUp", new KeyEventArgs(Keys.Delete));
+            max.Text = "3";
+            Raise(max, "OnKeyUp", new KeyEventArgs(Keys.Back));
+            Assert.Equal(2, MainFrm.math_min);
+            Assert.Equal(3, MainFrm.math_max);
+
             dialog.Close();
-            AssertProblem('-');
-            Assert.InRange(Shown("l_num1"), MainFrm.math_min, 30);
+            AssertProblem('×');
+            Assert.InRange(Shown("l_num1"), 2, 3);
         }
 
         [Fact]

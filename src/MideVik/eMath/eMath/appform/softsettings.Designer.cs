@@ -53,6 +53,7 @@ namespace eMath.appform
             this.rb_calc_plus.Text = "加法";
             this.rb_calc_plus.UseVisualStyleBackColor = true;
             this.rb_calc_plus.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rb_calc_plus_MouseClick);
+            this.rb_calc_plus.CheckedChanged += new System.EventHandler(this.rb_calc_plus_CheckedChanged);
             // 
             // groupBox1
             // 
@@ -78,6 +79,7 @@ namespace eMath.appform
             this.rb_calc_division.Text = "除法";
             this.rb_calc_division.UseVisualStyleBackColor = true;
             this.rb_calc_division.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rb_calc_division_MouseClick);
+            this.rb_calc_division.CheckedChanged += new System.EventHandler(this.rb_calc_division_CheckedChanged);
             // 
             // rb_calc_multi
             // 
@@ -90,6 +92,7 @@ namespace eMath.appform
             this.rb_calc_multi.Text = "乘法";
             this.rb_calc_multi.UseVisualStyleBackColor = true;
             this.rb_calc_multi.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rb_calc_multi_MouseClick);
+            this.rb_calc_multi.CheckedChanged += new System.EventHandler(this.rb_calc_multi_CheckedChanged);
             // 
             // rb_calc_minus
             // 
@@ -102,6 +105,7 @@ namespace eMath.appform
             this.rb_calc_minus.Text = "减法";
             this.rb_calc_minus.UseVisualStyleBackColor = true;
             this.rb_calc_minus.MouseClick += new System.Windows.Forms.MouseEventHandler(this.rb_calc_minus_MouseClick);
+            this.rb_calc_minus.CheckedChanged += new System.EventHandler(this.rb_calc_minus_CheckedChanged);
             // 
             // groupBox2
             // 

@@ -25,19 +25,34 @@ namespace eMath.appform
 
         private void rb_calc_plus_CheckedChanged(object sender, EventArgs e)
         {
+            if (rb_calc_plus.Checked)
+            {
+                rb_calc_plus_MouseClick(sender, null);
+            }
         }
 
         private void rb_calc_minus_CheckedChanged(object sender, EventArgs e)
         {
+            if (rb_calc_minus.Checked)
+            {
+                rb_calc_minus_MouseClick(sender, null);
+            }
         }
 
         private void rb_calc_multi_CheckedChanged(object sender, EventArgs e)
         {
-
+            if (rb_calc_multi.Checked)
+            {
+                rb_calc_multi_MouseClick(sender, null);
+            }
         }
 
         private void rb_calc_division_CheckedChanged(object sender, EventArgs e)
         {
+            if (rb_calc_division.Checked)
+            {
+                rb_calc_division_MouseClick(sender, null);
+            }
         }
 
 
@@ -135,7 +150,7 @@ namespace eMath.appform
         {
             int iv_calc_min;
             int iv_calc_max;
-            if ((!((e.KeyValue > 47 && e.KeyValue < 58))) && (!((e.KeyValue > 95 && e.KeyValue < 106))))
+            if ((!((e.KeyValue > 47 && e.KeyValue < 58))) && (!((e.KeyValue > 95 && e.KeyValue < 106))) && e.KeyCode != Keys.Back && e.KeyCode != Keys.Delete)
             {
                 MessageBox.Show("请输入数字！");
                 return;
@@ -162,7 +177,7 @@ namespace eMath.appform
         {
             int iv_calc_min;
             int iv_calc_max;
-            if ((!((e.KeyValue > 47 && e.KeyValue < 58))) && (!((e.KeyValue > 95 && e.KeyValue < 106))))
+            if ((!((e.KeyValue > 47 && e.KeyValue < 58))) && (!((e.KeyValue > 95 && e.KeyValue < 106))) && e.KeyCode != Keys.Back && e.KeyCode != Keys.Delete)
             {
                 MessageBox.Show("请输入数字！");
                 return;
